@@ -399,6 +399,7 @@ namespace lol香蕉助手
         private NotifyIcon notifyIcon1;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem 退出ToolStripMenuItem;
+        private ToolStripMenuItem 官网ToolStripMenuItem;
         private ToolTip toolTip1;
         private SkinCheckBox skinCheckBox1;
         private Label label2;
