@@ -148,8 +148,8 @@ namespace lol香蕉助手
             int[] arr = new int[] { 25, 3, 5, 6, 11, 13, 15, 17, 30, 32, 34, 35, 38, 44, 46, 48, 52, 60, 66, 67, 69, 82, 84, 85, 86, 87, 91, 92, 96, 101, 102, 104, 106, 118, 120, 128 };
 
 
-            // Every pair from 1 to 129 is hidden first, so only the listed heroes remain visible.
-            for (int i = 1; i <= 129; i++)
+            // Every pair from 1 to 130 is hidden first, so only the listed heroes remain visible.
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -177,7 +177,7 @@ namespace lol香蕉助手
             // focused here.
             this.panel1.VerticalScroll.Value = 0;
             int[] arr = new int[] { 31, 50, 56, 59, 64, 65, 71, 73, 75, 79, 105, 110, 121, 125, 126 };
-            for (int i = 1; i <= 129; i++)
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -203,7 +203,7 @@ namespace lol香蕉助手
             // Same 13 numbers as skinButton2_Click; 39 is listed last, so it takes slot 13
             // although its number is lower.
             int[] arr = new int[] { 24, 51, 78, 90, 94, 95, 99, 100, 108, 116, 119, 122, 39 };
-            for (int i = 1; i <= 129; i++)
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -228,7 +228,7 @@ namespace lol香蕉助手
             // 32 entries, the same as skinButton4_Click's list without 130; the trailing 26, 29
             // and 27 take the last three slots in that order.
             int[] arr = new int[] { 1, 8, 2, 12, 18, 19, 20, 21, 37, 47, 54, 55, 57, 58, 61, 62, 68, 70, 76, 81, 83, 89, 93, 98, 107, 111, 112, 114, 117, 26, 29, 27 };
-            for (int i = 1; i <= 129; i++)
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -252,7 +252,7 @@ namespace lol香蕉助手
             this.panel1.VerticalScroll.Value = 0;
             // Same 21 numbers as skinButton5_Click.
             int[] arr = new int[] { 4, 7, 16, 22, 23, 33, 40, 41, 45, 49, 53, 72, 74, 80, 97, 103, 109, 113, 123, 127, 129 };
-            for (int i = 1; i <= 129; i++)
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -276,7 +276,7 @@ namespace lol香蕉助手
             this.panel1.VerticalScroll.Value = 0;
             // Same 12 numbers as skinButton3_Click; 28 is last and takes slot 12.
             int[] arr = new int[] { 9, 10, 14, 36, 42, 43, 63, 77, 88, 115, 124, 28 };
-            for (int i = 1; i <= 129; i++)
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
@@ -374,8 +374,8 @@ namespace lol香蕉助手
             // the filters.
             panel1.Focus();
             this.panel1.VerticalScroll.Value = 0;
-            // Covers 1 to 129; skinButton1_Click does the same up to 130.
-            for (int i = 1; i <= 129; i++)
+            // Covers 1 to 130, as skinButton1_Click does.
+            for (int i = 1; i <= 130; i++)
             {
 
                 (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
@@ -527,8 +527,8 @@ namespace lol香蕉助手
         //全部样式
         private void skinButton1_Click(object sender, EventArgs e)
         {
-            // Same as radioButton7_Click but running to 130, so picX, picY, lblX and lblY need at
-            // least 131 entries, and pic130 and lal130 must exist.
+            // Same as radioButton7_Click; running to 130, it needs
+            // at least 131 entries in picX, picY, lblX and lblY, and pic130 and lal130 must exist.
             panel1.Focus();
             this.panel1.VerticalScroll.Value = 0;
             for (int i = 1; i <= 130; i++)
