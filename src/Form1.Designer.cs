@@ -107,11 +107,10 @@ namespace lol香蕉助手
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("宋体", 12F);
             this.label1.ForeColor = System.Drawing.Color.DodgerBlue;
             this.label1.Location = new System.Drawing.Point(30, 30);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(72, 16);
+            this.label1.Size = new System.Drawing.Size(53, 12);
             this.label1.TabIndex = 0;
             this.label1.Text = "英雄列表";
             this.label1.Click += new System.EventHandler(this.label1_Click);
@@ -121,11 +120,10 @@ namespace lol香蕉助手
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.Font = new System.Drawing.Font("宋体", 12F);
             this.label11.ForeColor = System.Drawing.Color.DodgerBlue;
             this.label11.Location = new System.Drawing.Point(130, 30);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(72, 16);
+            this.label11.Size = new System.Drawing.Size(53, 12);
             this.label11.TabIndex = 1;
             this.label11.Text = "选择英雄";
             this.label11.Click += new System.EventHandler(this.label11_Click);
@@ -135,11 +133,10 @@ namespace lol香蕉助手
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Font = new System.Drawing.Font("宋体", 12F);
             this.label10.ForeColor = System.Drawing.Color.DodgerBlue;
             this.label10.Location = new System.Drawing.Point(230, 30);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(72, 16);
+            this.label10.Size = new System.Drawing.Size(53, 12);
             this.label10.TabIndex = 2;
             this.label10.Text = "皮肤列表";
             this.label10.Click += new System.EventHandler(this.label10_Click);
