@@ -527,8 +527,8 @@ namespace lol香蕉助手
         //全部样式
         private void skinButton1_Click(object sender, EventArgs e)
         {
-            // Same as radioButton7_Click; running to 130, it needs
-            // at least 131 entries in picX, picY, lblX and lblY, and pic130 and lal130 must exist.
+            // Same as radioButton7_Click. Running to 130, it needs at least 131 entries in picX,
+            // picY, lblX and lblY, and pic130 and lal130 must exist.
             panel1.Focus();
             this.panel1.VerticalScroll.Value = 0;
             for (int i = 1; i <= 130; i++)
