@@ -88,6 +88,8 @@ namespace lol香蕉助手
 
             //指定矩形的左边的x坐标x1，矩形上边的y坐标y1，矩形右边的x坐标x2=x1+width,矩形下边的y坐标y2=y1+height
             g.DrawRectangle(p, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.X, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Y, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.X + (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Width, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Y + (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Height);
+            p.Dispose();
+            g.Dispose();
 
         }
 

@@ -429,12 +429,12 @@ namespace lol香蕉助手
             this.panel1.MouseWheel += new MouseEventHandler(Panel_MouseWheel);
         }
         /// <summary>
-        /// Every wheel event adds a fixed 1 to the vertical scroll value; e.Delta is not read, so
-        /// each notch moves the view by one unit in the same direction.
+        /// Each wheel notch moves the vertical scroll value one unit in the wheel's direction, up for
+        /// a positive e.Delta, kept between its minimum and maximum.
         /// </summary>
         private void Panel_MouseWheel(object sender, MouseEventArgs e)
         {
-                panel1.VerticalScroll.Value += 1;
+                panel1.VerticalScroll.Value = Math.Max(panel1.VerticalScroll.Minimum, Math.Min(panel1.VerticalScroll.Maximum, panel1.VerticalScroll.Value - Math.Sign(e.Delta)));
                 // Refresh, Invalidate and Update together force the scrolled contents to repaint
                 // at once, not on the next idle paint.
                 panel1.Refresh();
@@ -462,11 +462,10 @@ namespace lol香蕉助手
             // Opens the URL, reads the whole body as UTF-8 and returns it as one string; network
             // failures surface as exceptions to the caller.
             string htmlCode = string.Empty;
-            WebClient wc = new WebClient();
-            Stream s = wc.OpenRead(url);
-            StreamReader sr = new StreamReader(s, Encoding.GetEncoding("utf-8"));
-            htmlCode = sr.ReadToEnd();
-            s.Close();
+            using (WebClient wc = new WebClient())
+            using (Stream s = wc.OpenRead(url))
+            using (StreamReader sr = new StreamReader(s, Encoding.GetEncoding("utf-8")))
+                htmlCode = sr.ReadToEnd();
             return htmlCode;
         }
 
@@ -487,6 +486,7 @@ namespace lol香蕉助手
             {
                 MessageBox.Show("请不要重复运行软件");
                 Application.Exit();
+                return;
             }
 
             #region 读皮肤路径
@@ -556,6 +556,7 @@ namespace lol香蕉助手
                             MessageBox.Show("目录错误！如果您不知道游戏目录可以通过盒子和TGP查看游戏的安装路径", "提示");
 
                             Application.Exit();
+                            return;
                         }
                         else
                         {
@@ -618,6 +619,7 @@ namespace lol香蕉助手
                         MessageBox.Show("目录错误！如果您不知道游戏目录可以通过盒子和TGP查看游戏的安装路径");
 
                         Application.Exit();
+                        return;
                     }
                     else
                     {
@@ -697,6 +699,8 @@ namespace lol香蕉助手
                 (Controls.Find("pic" + picName, true)[0] as PictureBox).ClientRectangle.Y,
                 (Controls.Find("pic" + picName, true)[0] as PictureBox).ClientRectangle.X + (Controls.Find("pic" + picName, true)[0] as PictureBox).ClientRectangle.Width,
                 (Controls.Find("pic" + picName, true)[0] as PictureBox).ClientRectangle.Y + (Controls.Find("pic" + picName, true)[0] as PictureBox).ClientRectangle.Height);
+            p.Dispose();
+            g.Dispose();
         }
         /// <summary>
         /// Invalidate repaints the portrait from its image, which erases the border drawn by

@@ -26,11 +26,6 @@ namespace lol香蕉助手.Tests
 
         /// <summary>Texts of the message boxes closed so far.</summary>
         public readonly List<string> Messages = new List<string>();
-        /// <summary>
-        /// Set when Form1_Load calls Application.Exit: Mono disposes the window there at once, so
-        /// the rest of Form1_Load, which goes on after the call, finds no pic1 and throws.
-        /// </summary>
-        public bool Exits;
         /// <summary>Path a folder dialog returns.</summary>
         public string FolderToPick = "";
         readonly string oldDirectory = Directory.GetCurrentDirectory();
@@ -99,8 +94,7 @@ namespace lol香蕉助手.Tests
             ExceptionDispatchInfo error = null;
             ThreadExceptionEventHandler thrown = (s, e) =>
             {
-                if (!(Exits && e.Exception is IndexOutOfRangeException))
-                    error = error ?? ExceptionDispatchInfo.Capture(e.Exception);
+                error = error ?? ExceptionDispatchInfo.Capture(e.Exception);
             };
             Application.ThreadException += thrown;
             Thread thread = new Thread(() =>

@@ -47,7 +47,6 @@ namespace lol香蕉助手.Tests
             Process[] running = { Process.Start(copy, "60"), Process.Start(copy, "60") };
             try
             {
-                fx.Exits = true;
                 fx.Ui(() => Assert.True(StartWithData().IsDisposed));
                 Assert.Equal(new[] { "请不要重复运行软件" }, fx.Messages);
             }
@@ -82,7 +81,6 @@ namespace lol香蕉助手.Tests
         public void J2_FolderWithoutGameNameIsRefused()
         {
             fx.FolderToPick = Root + "/other";
-            fx.Exits = true;
             fx.Ui(() => Assert.True(Start().IsDisposed));
             Assert.Equal(new[] { "自动搜索没有找到您的游戏目录，您必须手选择", "目录错误！如果您不知道游戏目录可以通过盒子和TGP查看游戏的安装路径" }, fx.Messages);
             Assert.False(File.Exists("ml.txt"));
