@@ -27,14 +27,13 @@ namespace lol香蕉助手
             // with label1's typeface.
             Label lb = (Label)sender;//获取点击的控件
             // Replace removes the prefix and leaves the number suffix, so lblsc12 gives 12. The
-            // lookups below rebuild the name from it. The built string is never null, so each
-            // lookup runs Controls.Find with searchAll true and takes the first match. Find throws
-            // if no control has that name, and the as cast yields null, then a
-            // NullReferenceException, if the match is not a Label.
+            // lookups below rebuild the name from it, run Controls.Find with searchAll true and
+            // take the first match. Find throws if no control has that name, and the as cast
+            // yields null, then a NullReferenceException, if the match is not a Label.
             String o = lb.Name.ToString().Replace("lblsc", "");//通过返回来的名称告诉我们点击的是哪个lbl
 
-            (((((string)("lblsc" + o)) == null) ? null : base.Controls.Find("lblsc" + o, true)[0]) as System.Windows.Forms.Label).Cursor = Cursors.Default;
-            (((((string)("lblsc" + o)) == null) ? null : base.Controls.Find("lblsc" + o, true)[0]) as System.Windows.Forms.Label).Font = new System.Drawing.Font(label1.Font.Name, label1.Font.Size, FontStyle.Regular);
+            (Controls.Find("lblsc" + o, true)[0] as Label).Cursor = Cursors.Default;
+            (Controls.Find("lblsc" + o, true)[0] as Label).Font = new System.Drawing.Font(label1.Font.Name, label1.Font.Size, FontStyle.Regular);
         }
 
         //英雄和其他菜单点击
@@ -65,7 +64,7 @@ namespace lol香蕉助手
                 // pflbl<N> label then goes back to 下载; when no file exists, the click changes
                 // nothing and shows nothing.
                 System.Windows.Forms.MessageBox.Show("当前皮肤包已删除");
-                (((((string)("pflbl" + o)) == null) ? null : base.Controls.Find("pflbl" + o, true)[0]) as System.Windows.Forms.Label).Text = "下载";
+                (Controls.Find("pflbl" + o, true)[0] as Label).Text = "下载";
             }
         }
 
@@ -82,12 +81,12 @@ namespace lol香蕉助手
             // size equal Width and Height. For example, an 80 by 80 picture gets an 80 by 80
             // rectangle at (0,0), and with the 4-pixel pen centred on that outline about 2 pixels
             // of each edge fall inside the picture.
-            Graphics g = (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).CreateGraphics();
+            Graphics g = (Controls.Find("picpf" + o, true)[0] as PictureBox).CreateGraphics();
             //实例化笔，并指定颜色为蓝色，宽度为4
             Pen p = new Pen(System.Drawing.Color.DodgerBlue, 4);
 
             //指定矩形的左边的x坐标x1，矩形上边的y坐标y1，矩形右边的x坐标x2=x1+width,矩形下边的y坐标y2=y1+height
-            g.DrawRectangle(p, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.X, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Y, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.X + (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Width, (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Y + (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).ClientRectangle.Height);
+            g.DrawRectangle(p, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.X, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Y, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.X + (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Width, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Y + (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Height);
             p.Dispose();
             g.Dispose();
 
@@ -102,7 +101,7 @@ namespace lol香蕉助手
             // Invalidate makes the picture repaint, which wipes the frame drawn on mouse-enter
             // because that frame existed only on screen.
             String o = pic.Name.ToString().Replace("picpf", "");
-            (((((string)("picpf" + o)) == null) ? null : base.Controls.Find("picpf" + o, true)[0]) as System.Windows.Forms.PictureBox).Invalidate();
+            (Controls.Find("picpf" + o, true)[0] as PictureBox).Invalidate();
         }
 
         //皮肤图片
@@ -119,7 +118,7 @@ namespace lol香蕉助手
             // created.
             i = int.Parse(o);
 
-            (((((string)("pflbl" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pflbl" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Text = "替换";
+            (Controls.Find("pflbl" + i.ToString(), true)[0] as Label).Text = "替换";
 
             // The label already reads 替换 here, set before the window exists. Show opens the window
             // without blocking, so this handler returns at once, and every click creates another
@@ -154,8 +153,8 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 35 is the last index of the 36-entry array. A number added to arr needs
             // this bound raised, and a bound past the end throws IndexOutOfRangeException.
@@ -164,10 +163,10 @@ namespace lol香蕉助手
             for (int i = 0; i <= 35; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -182,17 +181,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 14 matches the 15 entries, so arr[14], 126, lands in slot 15.
             for (int i = 0; i <= 14; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
 
@@ -208,17 +207,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 12 covers the 13 entries.
             for (int i = 0; i <= 12; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -233,17 +232,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 31 matches the 32 entries.
             for (int i = 0; i <= 31; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -257,17 +256,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 20 matches the 21 entries.
             for (int i = 0; i <= 20; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -281,17 +280,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 11 matches the 12 entries.
             for (int i = 0; i <= 11; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -380,10 +379,10 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i], this.picY[i]);
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i], this.lblY[i]);
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i], this.picY[i]);
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Location = new Point(this.lblX[i], this.lblY[i]);
             }
         }
 
@@ -536,10 +535,10 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i], this.picY[i]);
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i], this.lblY[i]);
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i], this.picY[i]);
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Location = new Point(this.lblX[i], this.lblY[i]);
             }
         }
 
@@ -553,17 +552,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 12 matches the 13 entries.
             for (int i = 0; i <= 12; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -577,17 +576,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 11 matches the 12 entries.
             for (int i = 0; i <= 11; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -601,17 +600,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 32 matches the 33 entries.
             for (int i = 0; i <= 32; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -625,17 +624,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 20 matches the 21 entries.
             for (int i = 0; i <= 20; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
@@ -653,17 +652,17 @@ namespace lol香蕉助手
             for (int i = 1; i <= 130; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(i))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(i), true)[0]) as System.Windows.Forms.PictureBox).Visible = false;
-                (((((string)("lal" + Convert.ToString(i))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(i), true)[0]) as System.Windows.Forms.Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // The bound 35 matches the 36 entries.
             for (int i = 0; i <= 35; i++)
             {
 
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Visible = true;
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Visible = true;
-                (((((string)("pic" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("pic" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
-                (((((string)("lal" + Convert.ToString(arr[i]))) == null) ? null : base.Controls.Find("lal" + Convert.ToString(arr[i]), true)[0]) as System.Windows.Forms.Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new Point(this.picX[i + 1], this.picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new Point(this.lblX[i + 1], this.lblY[i + 1]);
 
             }
         }
