@@ -30,10 +30,10 @@ namespace lol香蕉助手
             // lookups below rebuild the name from it, run Controls.Find with searchAll true and
             // take the first match. Find throws if no control has that name, and the as cast
             // yields null, then a NullReferenceException, if the match is not a Label.
-            String o = lb.Name.ToString().Replace("lblsc", "");//通过返回来的名称告诉我们点击的是哪个lbl
+            string lblName = lb.Name.ToString().Replace("lblsc", "");//通过返回来的名称告诉我们点击的是哪个lbl
 
-            (Controls.Find("lblsc" + o, true)[0] as Label).Cursor = Cursors.Default;
-            (Controls.Find("lblsc" + o, true)[0] as Label).Font = new System.Drawing.Font(label1.Font.Name, label1.Font.Size, FontStyle.Regular);
+            (Controls.Find("lblsc" + lblName, true)[0] as Label).Cursor = Cursors.Default;
+            (Controls.Find("lblsc" + lblName, true)[0] as Label).Font = new System.Drawing.Font(label1.Font.Name, label1.Font.Size, FontStyle.Regular);
         }
 
         //英雄和其他菜单点击
@@ -46,25 +46,25 @@ namespace lol香蕉助手
             // becomes LOL文件名称7：, and pflbl7 is the label reset below. strFilePath and strSec are
             // assigned before ContentValue is called; the returned name, joined under
             // gamepath/Game/, is the file that gets deleted.
-            String o = lb.Name.ToString().Replace("lblsc", "");//通过返回来的名称告诉我们点击的是哪个lbl
+            string lblName = lb.Name.ToString().Replace("lblsc", "");//通过返回来的名称告诉我们点击的是哪个lbl
 
             //配置文件路径
             this.strFilePath = this.gamepath + "/Game/lolpfzjvip/lolzl/" + pf + ".ini";
 
             //获取名称
-            this.strSec = "LOL文件包" + o.ToString() + "：";
+            this.strSec = "LOL文件包" + lblName + "：";
             //获取路径
-            var palCfg = this.gamepath + "/Game/" + ContentValue("LOL文件名称" + o.ToString() + "：", "名称：");
+            string bsml = this.gamepath + "/Game/" + ContentValue("LOL文件名称" + lblName + "：", "名称：");
             //判断皮肤包是否存在
-            if (System.IO.File.Exists(palCfg))
+            if (System.IO.File.Exists(bsml))
             {
                 //删除
-                System.IO.File.Delete(palCfg);
+                System.IO.File.Delete(bsml);
                 // This message shows only when a file was actually deleted, and the matching
                 // pflbl<N> label then goes back to 下载; when no file exists, the click changes
                 // nothing and shows nothing.
                 System.Windows.Forms.MessageBox.Show("当前皮肤包已删除");
-                (Controls.Find("pflbl" + o, true)[0] as Label).Text = "下载";
+                (Controls.Find("pflbl" + lblName, true)[0] as Label).Text = "下载";
             }
         }
 
@@ -74,19 +74,19 @@ namespace lol香蕉助手
             // Mouse-enter on a picpf<N> picture draws a blue frame straight onto its screen
             // surface through CreateGraphics.
             PictureBox pic = (PictureBox)sender;
-            String o = pic.Name.ToString().Replace("picpf", "");
+            string picName = pic.Name.ToString().Replace("picpf", "");
 
             // The frame is not part of the control's own painting, so any repaint erases it.
             // ClientRectangle.X and Y are zero, so the X+Width and Y+Height values passed as the
             // size equal Width and Height. For example, an 80 by 80 picture gets an 80 by 80
             // rectangle at (0,0), and with the 4-pixel pen centred on that outline about 2 pixels
             // of each edge fall inside the picture.
-            Graphics g = (Controls.Find("picpf" + o, true)[0] as PictureBox).CreateGraphics();
+            Graphics g = (Controls.Find("picpf" + picName, true)[0] as PictureBox).CreateGraphics();
             //实例化笔，并指定颜色为蓝色，宽度为4
             Pen p = new Pen(System.Drawing.Color.DodgerBlue, 4);
 
             //指定矩形的左边的x坐标x1，矩形上边的y坐标y1，矩形右边的x坐标x2=x1+width,矩形下边的y坐标y2=y1+height
-            g.DrawRectangle(p, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.X, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Y, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.X + (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Width, (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Y + (Controls.Find("picpf" + o, true)[0] as PictureBox).ClientRectangle.Height);
+            g.DrawRectangle(p, (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.X, (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.Y, (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.X + (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.Width, (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.Y + (Controls.Find("picpf" + picName, true)[0] as PictureBox).ClientRectangle.Height);
             p.Dispose();
             g.Dispose();
 
@@ -100,8 +100,8 @@ namespace lol香蕉助手
             PictureBox pic = (PictureBox)sender;
             // Invalidate makes the picture repaint, which wipes the frame drawn on mouse-enter
             // because that frame existed only on screen.
-            String o = pic.Name.ToString().Replace("picpf", "");
-            (Controls.Find("picpf" + o, true)[0] as PictureBox).Invalidate();
+            string picName = pic.Name.ToString().Replace("picpf", "");
+            (Controls.Find("picpf" + picName, true)[0] as PictureBox).Invalidate();
         }
 
         //皮肤图片
@@ -112,11 +112,11 @@ namespace lol香蕉助手
 
             // The suffix must be numeric, because int.Parse throws FormatException for anything
             // else, before any label or window changes.
-            var o = pic.Name.ToString().Replace("picpf", "");
+            string picName = pic.Name.ToString().Replace("picpf", "");
 
             // The number is kept in the form-level field i, assigned before the download window is
             // created.
-            i = int.Parse(o);
+            i = int.Parse(picName);
 
             (Controls.Find("pflbl" + i.ToString(), true)[0] as Label).Text = "替换";
 
