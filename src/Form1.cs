@@ -12,7 +12,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
@@ -479,7 +478,7 @@ namespace lol香蕉助手
         private void Form1_Load(object sender, EventArgs e)
         {
             //防重复运行
-            bool flag = Process.GetProcessesByName("换肤助手").ToList().Count > 1 ? true : false; //检测进程是否运行
+            bool flag = Process.GetProcessesByName("换肤助手").Length > 1; //检测进程是否运行
             // A count above 1 means another process with this fixed name is running besides this
             // one.
             if (flag)
