@@ -1,6 +1,6 @@
 /*
- * One test a job of ../shared/JOBS.md (J1-J12), through Form1 and FormDownload as Program joins
- * them, plus the error paths those jobs rest on. The tests share the working directory, so they
+ * One test for each thing the helper does, through Form1 and FormDownload as Program joins
+ * them, plus the error paths those rest on. The tests share the working directory, so they
  * run one at a time.
  */
 using System;
@@ -17,7 +17,7 @@ using static lol香蕉助手.Tests.Fixture;
 
 namespace lol香蕉助手.Tests
 {
-    public class JobTests : IDisposable
+    public class HelperTests : IDisposable
     {
         readonly Fixture fx = new Fixture();
 
@@ -27,7 +27,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J1_PzTxtRestoresSkipIntroCheckbox()
+        public void PzTxtRestoresSkipIntroCheckbox()
         {
             fx.Ui(() =>
             {
@@ -39,7 +39,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J1_SecondCopySaysSoAndExits()
+        public void SecondCopySaysSoAndExits()
         {
             // Two other processes of the helper's name, so that this one is a copy beside them.
             string copy = Root + "/换肤助手";
@@ -58,7 +58,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J2_J3_GameFolderFromRegistryIsSavedAndDataPackageFetched()
+        public void GameFolderFromRegistryIsSavedAndDataPackageFetched()
         {
             WriteServer();
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"software\Tencent\LOL"))
@@ -78,7 +78,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J2_FolderWithoutGameNameIsRefused()
+        public void FolderWithoutGameNameIsRefused()
         {
             fx.FolderToPick = Root + "/other";
             fx.Ui(() => Assert.True(Start().IsDisposed));
@@ -87,7 +87,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J3_MlTxtWithoutDataFetchesDataPackage()
+        public void MlTxtWithoutDataFetchesDataPackage()
         {
             WriteServer();
             WriteMl(Game);
@@ -97,7 +97,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J4_GridShowsPortraitsNamesAndHoverFrame()
+        public void GridShowsPortraitsNamesAndHoverFrame()
         {
             fx.Ui(() =>
             {
@@ -113,7 +113,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J5_RoleFiltersPackListedHeroesIntoFirstSlots()
+        public void RoleFiltersPackListedHeroesIntoFirstSlots()
         {
             fx.Ui(() =>
             {
@@ -130,7 +130,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J5_RadioFiltersCoverHero130()
+        public void RadioFiltersCoverHero130()
         {
             fx.Ui(() =>
             {
@@ -147,7 +147,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J6_PortraitOpensSkinSlots()
+        public void PortraitOpensSkinSlots()
         {
             fx.Ui(() =>
             {
@@ -166,7 +166,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J7_SkinSlotDownloadsAndInstallsItsPack()
+        public void SkinSlotDownloadsAndInstallsItsPack()
         {
             WriteServer();
             fx.Ui(() =>
@@ -183,7 +183,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J7_FailedDownloadInstallsNothing()
+        public void FailedDownloadInstallsNothing()
         {
             WriteServer();
             fx.Ui(() =>
@@ -199,7 +199,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J8_DeleteRemovesInstalledSkin()
+        public void DeleteRemovesInstalledSkin()
         {
             fx.Ui(() =>
             {
@@ -217,7 +217,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J9_CheckboxFlipsPzTxt()
+        public void CheckboxFlipsPzTxt()
         {
             fx.Ui(() =>
             {
@@ -232,7 +232,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J9_CheckboxWithoutPzTxtChangesNothing()
+        public void CheckboxWithoutPzTxtChangesNothing()
         {
             fx.Ui(() => Click(StartWithData(), "skinCheckBox1"));
             Assert.Equal(new[] { "没有找到配置文件" }, fx.Messages);
@@ -240,7 +240,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J10_LabelsOpenPagesAndUnderlineOnHover()
+        public void LabelsOpenPagesAndUnderlineOnHover()
         {
             fx.Ui(() =>
             {
@@ -262,7 +262,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J11_MinimizeHidesToTrayAndTheIconRestoresOrOpensTheMenu()
+        public void MinimizeHidesToTrayAndTheIconRestoresOrOpensTheMenu()
         {
             fx.Ui(() =>
             {
@@ -286,7 +286,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J11_TrayMenuExits()
+        public void TrayMenuExits()
         {
             fx.Ui(() =>
             {
@@ -299,7 +299,7 @@ namespace lol香蕉助手.Tests
         }
 
         [Fact]
-        public void J12_WheelScrollsGridAndTimerRunsOnce()
+        public void WheelScrollsGridAndTimerRunsOnce()
         {
             fx.Ui(() =>
             {
