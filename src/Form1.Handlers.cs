@@ -4,7 +4,7 @@
  * first grid slots taken from the picX, picY, lblX and lblY arrays. Controls are tied to their
  * data only by the number at the end of their names: handlers strip a prefix such as picpf or
  * lblsc from the sender's name and use it to build sibling names like pflbl<N>. Clicking a skin
- * picture stores the number in i, marks its label and opens a download window, while clicking an
+ * picture stores the number in skinSlot, marks its label and opens a download window, while clicking an
  * lblsc label deletes that pack's file under the game path. Other handlers toggle pz.txt, switch
  * tabs from link-style labels and hide the window to the tray when it is minimized.
  */
@@ -114,11 +114,11 @@ namespace lol香蕉助手
             // else, before any label or window changes.
             string picName = pic.Name.ToString().Replace("picpf", "");
 
-            // The number is kept in the form-level field i, assigned before the download window is
-            // created.
-            i = int.Parse(picName);
+            // The number is kept in the form-level field skinSlot, assigned before the download
+            // window is created.
+            skinSlot = int.Parse(picName);
 
-            (Controls.Find("pflbl" + i.ToString(), true)[0] as Label).Text = "替换";
+            (Controls.Find("pflbl" + skinSlot.ToString(), true)[0] as Label).Text = "替换";
 
             // The label already reads 替换 here, set before the window exists. Show opens the window
             // without blocking, so this handler returns at once, and every click creates another

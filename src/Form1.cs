@@ -67,9 +67,9 @@ namespace lol香蕉助手
         private string pzml;
 
         /// <summary>
-        /// The loops in this class declare their own i, which hides this field inside them.
+        /// Number of the skin slot last clicked, 1 to 5; FormDownload fetches that slot's pack.
         /// </summary>
-        public static int i;
+        public static int skinSlot;
         /// <summary>
         /// Number of the chosen character: Load leaves it at 130 after its loop, and picClick sets
         /// it to the clicked portrait's number and uses it to choose the INI file.
