@@ -13,7 +13,7 @@ namespace lol香蕉助手
             // Scrolling to the top first keeps the new Locations measured from the panel's
             // unscrolled origin.
             panel1.VerticalScroll.Value = 0;
-            int[] array = new int[]
+            int[] arr = new int[]
             {
                 31,
                 50,
@@ -35,17 +35,17 @@ namespace lol香蕉助手
             // lal1..lal130 is missing.
             for (int i = 1; i <= 130; i++)
             {
-                (base.Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
-                (base.Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
+                (Controls.Find("pic" + i.ToString(), true)[0] as PictureBox).Visible = false;
+                (Controls.Find("lal" + i.ToString(), true)[0] as Label).Visible = false;
             }
             // Slots are read from index 1 to 15 of picX, picY, lblX and lblY; for example, pic31
             // goes to picX[1], picY[1].
-            for (int j = 0; j <= 14; j++)
+            for (int i = 0; i <= 14; i++)
             {
-                (base.Controls.Find("pic" + array[j].ToString(), true)[0] as PictureBox).Visible = true;
-                (base.Controls.Find("lal" + array[j].ToString(), true)[0] as Label).Visible = true;
-                (base.Controls.Find("pic" + array[j].ToString(), true)[0] as PictureBox).Location = new System.Drawing.Point(picX[j + 1], picY[j + 1]);
-                (base.Controls.Find("lal" + array[j].ToString(), true)[0] as Label).Location = new System.Drawing.Point(lblX[j + 1], lblY[j + 1]);
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Visible = true;
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Visible = true;
+                (Controls.Find("pic" + arr[i].ToString(), true)[0] as PictureBox).Location = new System.Drawing.Point(picX[i + 1], picY[i + 1]);
+                (Controls.Find("lal" + arr[i].ToString(), true)[0] as Label).Location = new System.Drawing.Point(lblX[i + 1], lblY[i + 1]);
             }
         }
 
