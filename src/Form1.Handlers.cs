@@ -4,9 +4,9 @@
  * first grid slots taken from the picX, picY, lblX and lblY arrays. Controls are tied to their
  * data only by the number at the end of their names: handlers strip a prefix such as picpf or
  * lblsc from the sender's name and use it to build sibling names like pflbl<N>. Clicking a skin
- * picture stores the number in skinSlot, marks its label and opens a download window, while clicking an
- * lblsc label deletes that pack's file under the game path. Other handlers toggle pz.txt, switch
- * tabs from link-style labels and hide the window to the tray when it is minimized.
+ * picture stores the number in skinSlot, marks its label and opens a download window, while
+ * clicking an lblsc label deletes that pack's file under the game path. Other handlers toggle
+ * pz.txt, switch tabs from link-style labels and hide the window to the tray when it is minimized.
  */
 using System;
 using System.Drawing;
